@@ -42,6 +42,66 @@ namespace MELDADEX.AR.AddIn
         public Action<ARPosEventArgs> ExecuteAction;
     }
     [Serializable]
+    public class recAccountUpdate
+    {
+        public int ID;
+        public string Number;
+        public string Name;
+        public AccountType Type;
+        public AccountStatus Status;
+        public string JobTitle;
+        public string Company;
+        public string Title;
+        public string FirstName;
+        public string MiddleName;
+        public string LastName;
+        public string Suffix;
+        public string Address1;
+        public string Address2;
+        public string City;
+        public string State;
+        public string Zip;
+        public string Country;
+        public string Phone;
+        public string Mobile;
+        public string Fax;
+        public string EMail;
+        public string HomePage;
+        public string IM;
+        public int GroupID;
+        public int PayTermsID;
+        public int FinChargeID;
+        public int ManagerID;
+        public int CurrencyID;
+        public decimal CreditLimit;
+        public AccountCreditLimitCheck CreditLimitCheck;
+        public int BillingAccount;
+        public string CustomText1;
+        public string CustomText2;
+        public string CustomText3;
+        public string CustomText4;
+        public string CustomText5;
+        public double CustomNumber1;
+        public double CustomNumber2;
+        public double CustomNumber3;
+        public double CustomNumber4;
+        public double CustomNumber5;
+        public DateTime? CustomDate1;
+        public DateTime? CustomDate2;
+        public DateTime? CustomDate3;
+        public DateTime? CustomDate4;
+        public DateTime? CustomDate5;
+        public string Notes;
+    }
+    /// <summary>
+    /// The ID is paired with LinkType, so it is read as the number for that AccountLinkType.
+    /// </summary>
+    [Serializable]
+    public class recAccountCreate : recAccountUpdate
+    {
+        public AccountLinkType LinkType;
+    }
+    [Serializable]
     public class ARPosEventArgs : EventArgs
     {
         public ActionType RunActionType { get; set; }
