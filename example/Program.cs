@@ -7,7 +7,6 @@ using MELDADEX.AR.AddIn;
 // The till: a payment of 120.00 over two ledger entries.
 var sent = new recAccountRequest
 {
-    CustomerID = 5,
     Amount = 120m,
     Reference = "PAY-1",
     PaymentProfileType = PaymentProfileType.Custom,
